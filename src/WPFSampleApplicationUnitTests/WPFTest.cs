@@ -17,7 +17,7 @@ namespace WPFSampleApplicationUnitTests
         public void TestSum()
         {
             // Certifique-se de que a soma é feita corretamente
-            Assert.AreEqual(10, (new Calculations()).Sum(5, 5));
+            Assert.AreEqual(10, new Calculations().Sum(5, 5));
         }
 
         [Test]
