@@ -25,7 +25,7 @@ namespace AvalonUnitTesting
             LocalValueEnumerator values = element.GetLocalValueEnumerator();
             while (values.MoveNext())
             {
-                if (values.Current.Value is BindingExpression b && b.Status != BindingStatus.Active)
+                if (values.Current.Value is BindingExpression binding && binding.Status != BindingStatus.Active)
                 {
                     throw new Exception(values.Current.Property.Name);
                 }
